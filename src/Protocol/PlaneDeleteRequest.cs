@@ -1,0 +1,11 @@
+using System;
+
+namespace NetModule.Protocol
+{
+    [Serializable]
+    public class PlaneDeleteRequest
+    {
+        public UInt64 UserIdx;
+        public UInt64 PlaneIdx;
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+
+namespace NetModule.Protocol
+{
+    [Serializable]
+    public class PlaneInfo
+    {
+        public UInt64 PlaneIdx;
+
+        public int PlaneID;
+
+        public int Class;
+        public int Bullet;
+        public int BombGuage;
+        public int Engine;
+        public int Amor;
+        public int Weapon;
+        public int Serve;
+        public int BonusGold;
+        public int Plazma;
+        public int Magnetic;
+        public int Charge;
+        public int Guided;
+        public int Laser;
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace NetModule.Protocol
+{
+    [Serializable]
+    public class UserCreateRequest
+    {
+        public string UUID;
+    }
+}
